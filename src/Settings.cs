@@ -53,7 +53,7 @@ internal static class Settings
 	{
 		try
 		{
-			return BelvoFen.Utils.nb(Settings.GetValueOrDefault(key, 0), 0);
+			return BelvoFen.Utils.ConvertOrDefault(Settings.GetValueOrDefault(key, 0), 0);
 		}
 		catch
 		{
@@ -65,7 +65,7 @@ internal static class Settings
 	{
 		try
 		{
-			return BelvoFen.Utils.nb(Settings.GetValueOrDefault(key, 0L), 0L);
+			return BelvoFen.Utils.ConvertOrDefault(Settings.GetValueOrDefault(key, 0L), 0L);
 		}
 		catch
 		{
@@ -77,7 +77,7 @@ internal static class Settings
 	{
 		try
 		{
-			return BelvoFen.Utils.nb(Settings.GetValueOrDefault(key, 0.0), 0.0);
+			return BelvoFen.Utils.ConvertOrDefault(Settings.GetValueOrDefault(key, 0.0), 0.0);
 		}
 		catch
 		{
@@ -89,7 +89,7 @@ internal static class Settings
 	{
 		try
 		{
-			return BelvoFen.Utils.nb(Settings.GetValueOrDefault(key, false), false);
+			return BelvoFen.Utils.ConvertOrDefault(Settings.GetValueOrDefault(key, false), false);
 		}
 		catch
 		{

@@ -9,7 +9,7 @@ namespace BelvoFen
 		/// Converts the value to the type of the default, in the invariant culture; a null value or
 		/// one that can't be converted returns the default.
 		/// </summary>
-		public static T nb<T>(object value, T defaultValue)
+		public static T ConvertOrDefault<T>(object value, T defaultValue)
 		{
 			try
 			{
